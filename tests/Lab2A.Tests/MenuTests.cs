@@ -69,9 +69,10 @@ namespace Lab2A.Tests
             string output = Run("2", "3", "4", "2", "11");
 
             int header = output.IndexOf("Shape                Area                 Volume               Dimensions");
+            int square = output.IndexOf(Row(output, "Square"));
             Assert.True(header >= 0);
-            Assert.True(header < output.IndexOf(Row(output, "Square")));
-            Assert.True(output.IndexOf(Row(output, "Square")) < output.IndexOf(Row(output, "Cube")));
+            Assert.True(header < square);
+            Assert.True(square < output.IndexOf(Row(output, "Cube")));
             Assert.Contains("Total number of shapes: 2", output);
         }//end FinishPrintsHeaderRowsInOrderAndTotal
 
