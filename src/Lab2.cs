@@ -154,7 +154,7 @@ namespace Lab2A
                     // This is reached only after choice 11 ends the inner loop normally.
                     validChoice = true;
                 }//end try
-                catch (FormatException f)
+                catch (FormatException)
                 {
                     Console.WriteLine();
                     Console.Clear();
